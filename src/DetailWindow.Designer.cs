@@ -358,7 +358,7 @@ namespace IxbeLix
             // 
             // head_RiggerCheckBox
             // 
-            this.head_RiggerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Head Rigger", true));
+            this.head_RiggerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Head Rigger", true));
             this.head_RiggerCheckBox.Location = new System.Drawing.Point(205, 198);
             this.head_RiggerCheckBox.Name = "head_RiggerCheckBox";
             this.head_RiggerCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -368,7 +368,7 @@ namespace IxbeLix
             // 
             // head_Rigger_ESACheckBox
             // 
-            this.head_Rigger_ESACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Head Rigger ESA", true));
+            this.head_Rigger_ESACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Head Rigger ESA", true));
             this.head_Rigger_ESACheckBox.Location = new System.Drawing.Point(205, 228);
             this.head_Rigger_ESACheckBox.Name = "head_Rigger_ESACheckBox";
             this.head_Rigger_ESACheckBox.Size = new System.Drawing.Size(275, 24);
@@ -378,7 +378,7 @@ namespace IxbeLix
             // 
             // eTCP_ArenaCheckBox
             // 
-            this.eTCP_ArenaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "ETCP Arena", true));
+            this.eTCP_ArenaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "ETCP Arena", true));
             this.eTCP_ArenaCheckBox.Location = new System.Drawing.Point(205, 258);
             this.eTCP_ArenaCheckBox.Name = "eTCP_ArenaCheckBox";
             this.eTCP_ArenaCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -396,7 +396,7 @@ namespace IxbeLix
             // 
             // eTCP_ProsceniumCheckBox
             // 
-            this.eTCP_ProsceniumCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "ETCP Proscenium", true));
+            this.eTCP_ProsceniumCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "ETCP Proscenium", true));
             this.eTCP_ProsceniumCheckBox.Location = new System.Drawing.Point(205, 314);
             this.eTCP_ProsceniumCheckBox.Name = "eTCP_ProsceniumCheckBox";
             this.eTCP_ProsceniumCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -414,7 +414,7 @@ namespace IxbeLix
             // 
             // high_Lift__Boom_CheckBox
             // 
-            this.high_Lift__Boom_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "High Lift (Boom)", true));
+            this.high_Lift__Boom_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "High Lift (Boom)", true));
             this.high_Lift__Boom_CheckBox.Location = new System.Drawing.Point(205, 370);
             this.high_Lift__Boom_CheckBox.Name = "high_Lift__Boom_CheckBox";
             this.high_Lift__Boom_CheckBox.Size = new System.Drawing.Size(275, 24);
@@ -432,7 +432,7 @@ namespace IxbeLix
             // 
             // up_Rig_ArenaCheckBox
             // 
-            this.up_Rig_ArenaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Up Rig Arena", true));
+            this.up_Rig_ArenaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Up Rig Arena", true));
             this.up_Rig_ArenaCheckBox.Location = new System.Drawing.Point(205, 426);
             this.up_Rig_ArenaCheckBox.Name = "up_Rig_ArenaCheckBox";
             this.up_Rig_ArenaCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -442,7 +442,7 @@ namespace IxbeLix
             // 
             // up_Rig_Arena_Open_SteelCheckBox
             // 
-            this.up_Rig_Arena_Open_SteelCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Up Rig Arena Open Steel", true));
+            this.up_Rig_Arena_Open_SteelCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Up Rig Arena Open Steel", true));
             this.up_Rig_Arena_Open_SteelCheckBox.Location = new System.Drawing.Point(205, 456);
             this.up_Rig_Arena_Open_SteelCheckBox.Name = "up_Rig_Arena_Open_SteelCheckBox";
             this.up_Rig_Arena_Open_SteelCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -452,7 +452,7 @@ namespace IxbeLix
             // 
             // up_Rig_Arena_Cat_PullerCheckBox
             // 
-            this.up_Rig_Arena_Cat_PullerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Up Rig Arena Cat Puller", true));
+            this.up_Rig_Arena_Cat_PullerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Up Rig Arena Cat Puller", true));
             this.up_Rig_Arena_Cat_PullerCheckBox.Location = new System.Drawing.Point(205, 486);
             this.up_Rig_Arena_Cat_PullerCheckBox.Name = "up_Rig_Arena_Cat_PullerCheckBox";
             this.up_Rig_Arena_Cat_PullerCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -462,7 +462,7 @@ namespace IxbeLix
             // 
             // up_Rig_ProsceniumCheckBox
             // 
-            this.up_Rig_ProsceniumCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Up Rig Proscenium", true));
+            this.up_Rig_ProsceniumCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Up Rig Proscenium", true));
             this.up_Rig_ProsceniumCheckBox.Location = new System.Drawing.Point(205, 516);
             this.up_Rig_ProsceniumCheckBox.Name = "up_Rig_ProsceniumCheckBox";
             this.up_Rig_ProsceniumCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -472,7 +472,7 @@ namespace IxbeLix
             // 
             // sPCCBallroomCheckBox
             // 
-            this.sPCCBallroomCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "SPCCBallroom", true));
+            this.sPCCBallroomCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "SPCCBallroom", true));
             this.sPCCBallroomCheckBox.Location = new System.Drawing.Point(205, 546);
             this.sPCCBallroomCheckBox.Name = "sPCCBallroomCheckBox";
             this.sPCCBallroomCheckBox.Size = new System.Drawing.Size(275, 24);
@@ -482,7 +482,7 @@ namespace IxbeLix
             // 
             // inactiveCheckBox
             // 
-            this.inactiveCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.riggersBindingSource, "Inactive", true));
+            this.inactiveCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.riggersBindingSource, "Inactive", true));
             this.inactiveCheckBox.Location = new System.Drawing.Point(205, 38);
             this.inactiveCheckBox.Name = "inactiveCheckBox";
             this.inactiveCheckBox.Size = new System.Drawing.Size(65, 24);
