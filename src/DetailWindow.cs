@@ -15,11 +15,32 @@ namespace IxbeLix
             this.Close();
         }
 
+        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
+        {
+            // Mono's BindingSource.AddNew leaves Position on the row before; show the new row, which is last.
+            this.riggersBindingSource.MoveLast();
+        }
+
+        private void bindingNavigatorPositionItem_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Mono's BindingNavigator never reads a typed position back; go there on Enter.
+            int position;
+            if (e.KeyCode == Keys.Enter && int.TryParse(this.bindingNavigatorPositionItem.Text, out position))
+            {
+                this.riggersBindingSource.Position = position - 1;
+            }
+        }
+
         private void riggersBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             // Validate commits the focused control's edit and EndEdit commits the current row;
             // skip either and UpdateAll misses the last change.
             this.Validate();
+            // Mono's Validate is a stub: write the focused control's edit as Validate would.
+            foreach (Binding binding in this.ActiveControl.DataBindings)
+            {
+                binding.WriteValue();
+            }
             this.riggersBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.riggersDataSet);
 
