@@ -39,7 +39,14 @@ namespace IxbeLix
             // Mono's Validate is a stub: write the focused control's edit as Validate would.
             foreach (Binding binding in this.ActiveControl.DataBindings)
             {
-                binding.WriteValue();
+                try
+                {
+                    binding.WriteValue();
+                }
+                catch (ArgumentException)
+                {
+                    // Mono drops the designer's formattingEnabled, so a value that doesn't parse throws: refuse it as Validate would.
+                }
             }
             this.riggersBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.riggersDataSet);
