@@ -79,8 +79,8 @@ namespace IxbeLix.RiggersDataSetTableAdapters
                 return 0;
             }
             DataTable table = dataSet.Riggers;
-            DataRow[] rows = table.Select(null, null, DataViewRowState.Added)
-                .Concat(table.Select(null, null, DataViewRowState.ModifiedCurrent))
+            DataRow[] added = table.Select(null, null, DataViewRowState.Added);
+            DataRow[] rows = added.Concat(table.Select(null, null, DataViewRowState.ModifiedCurrent))
                 .Concat(table.Select(null, null, DataViewRowState.Deleted)).ToArray();
             NpgsqlConnection connection = this.RiggersTableAdapter.Connection;
             connection.Open();
@@ -93,6 +93,16 @@ namespace IxbeLix.RiggersDataSetTableAdapters
                     dataSet.AcceptChanges();
                     return count;
                 }
+            }
+            catch
+            {
+                // The rollback takes back the IDs handed to new rows, which Mono's adapter marks Modified: keep them new.
+                foreach (DataRow row in added)
+                {
+                    row.AcceptChanges();
+                    row.SetAdded();
+                }
+                throw;
             }
             finally
             {
