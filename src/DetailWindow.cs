@@ -8,6 +8,17 @@ namespace IxbeLix
         public DetailWindow()
         {
             InitializeComponent();
+            this.seniority__TextBox.DataBindings["Text"].Parse += new ConvertEventHandler(this.seniority__TextBox_Parse);
+        }
+
+        private void seniority__TextBox_Parse(object sender, ConvertEventArgs e)
+        {
+            // Mono drops the designer's formattingEnabled, which reads an empty number as null; without it
+            // an empty Seniority # fails to parse, and that holds the focus and stops the window closing.
+            if ("".Equals(e.Value))
+            {
+                e.Value = DBNull.Value;
+            }
         }
 
         private void buttonCLOSE_Click(object sender, EventArgs e)
