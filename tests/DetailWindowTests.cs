@@ -103,16 +103,18 @@ namespace IxbeLix.Tests
         [Fact]
         public void DeleteAndSave_RemovesTheRow()
         {
-            string name = "Delete " + Guid.NewGuid();
-            int id = Db.Insert(name);
+            string kept = "Kept " + Guid.NewGuid();
+            int keptId = Db.Insert(kept);
+            int id = Db.Insert("Delete " + Guid.NewGuid());
             using (DetailWindow window = Open())
             {
                 Click(window, "bindingNavigatorMoveLastItem");
                 Click(window, "bindingNavigatorDeleteItem");
-                Assert.NotEqual(name, Find<TextBox>(window, "nameTextBox").Text);
+                Assert.Equal(kept, Find<TextBox>(window, "nameTextBox").Text);
                 Click(window, "riggersBindingNavigatorSaveItem");
             }
             Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM \"Riggers\" WHERE \"ID\" = @value", id));
+            Assert.Equal(kept, Db.Scalar("SELECT \"Name\" FROM \"Riggers\" WHERE \"ID\" = @value", keptId));
         }
 
         [Fact]
@@ -144,9 +146,11 @@ namespace IxbeLix.Tests
         }
 
         [Fact]
-        public void Close_ClosesTheWindow()
+        public void Close_ClosesTheWindowOnARiggerWithNoSeniority()
         {
+            Db.Insert("Close " + Guid.NewGuid());
             DetailWindow window = Open();
+            Click(window, "bindingNavigatorMoveLastItem");
             Find<Button>(window, "buttonCLOSE").PerformClick();
             Assert.True(window.IsDisposed);
         }
