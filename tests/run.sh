@@ -14,4 +14,5 @@ CREATE DATABASE riggers OWNER ixbelix;
 SQL
 PGPASSWORD=ixbelix psql -h localhost -U ixbelix -d riggers -v ON_ERROR_STOP=1 -f src/Riggers.sql
 dotnet build tests
-xvfb-run -a dotnet test tests --no-build
+# -noreset: an Xvfb that resets when a client leaves refused the test host now and then.
+xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" dotnet test tests --no-build
